@@ -68,10 +68,11 @@ namespace FSManager2IndTAResult
             {
                 toolStripStatusLabel1.Text = "Försöker ansluta till FS Manager server: " + Settings.Default.FSMServer;
                 statusStrip1.Update();
-                // The connection is opened only once and then reused by every later query.
-                // Settings changed afterwards in the options dialog do not take effect until the
-                // form is restarted.
-                if (conFSM == null)
+                // The connection is opened once and then reused by every later query. A connection
+                // that is not open (the first attempt failed) is made anew from the current
+                // settings; once open, settings changed in the options dialog take effect only
+                // after the form is restarted.
+                if (conFSM?.State != System.Data.ConnectionState.Open)
                 {
                     var connString = new MySqlConnectionStringBuilder
                     {
