@@ -33,7 +33,7 @@ namespace FSManager2IndTAResult
             {
                 using (var client = new HttpClient())
                 {
-                    var myContent = client.GetStringAsync("https://updates.example/program/FSManager2IndTAResult.version").Result;
+                    var myContent = client.GetStringAsync(Settings.Default.UpdateURL + "FSManager2IndTAResult.version").Result;
                     var actualVersion = Assembly.GetExecutingAssembly().GetName().Version;
                     var currentVersion = actualVersion.ToString();
                     Version latestVersion;
@@ -631,7 +631,7 @@ namespace FSManager2IndTAResult
         {
             Logger.Trace("uppdateringFinnsToolStripMenuItem_Click");
 
-            Process.Start("https://updates.example/program/FSManager2IndTAResult.zip");
+            Process.Start(Settings.Default.UpdateURL + "FSManager2IndTAResult.zip");
         }
 
         /// <summary>

@@ -49,5 +49,12 @@ namespace FSManager2IndTAResult.Properties
             get { return ((string)(this["pathSwissTiming"])); }
             set { this["pathSwissTiming"] = value; }
         }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://updates.example/program/")]
+        public string UpdateURL
+        {
+            get { return ((string)(this["UpdateURL"])); }
+        }
     }
 }
