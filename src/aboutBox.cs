@@ -9,8 +9,8 @@ namespace AboutBox
         {
             InitializeComponent();
             var assembly = Assembly.GetExecutingAssembly();
-            Text = "Om " + assembly.GetCustomAttribute<AssemblyProductAttribute>().Product;
             labelProductName.Text = assembly.GetCustomAttribute<AssemblyProductAttribute>().Product;
+            Text = "Om " + labelProductName.Text;
             labelVersion.Text = "Version " + assembly.GetName().Version;
             labelCopyright.Text = assembly.GetCustomAttribute<AssemblyCopyrightAttribute>().Copyright;
             textBoxDescription.Text = assembly.GetCustomAttribute<AssemblyDescriptionAttribute>().Description;
