@@ -69,9 +69,9 @@ namespace FSManager2IndTAResult
                 toolStripStatusLabel1.Text = "Försöker ansluta till FS Manager server: " + Settings.Default.FSMServer;
                 statusStrip1.Update();
                 // The connection is opened once and then reused by every later query. A connection
-                // that is not open (the first attempt failed) is made anew from the current
-                // settings; once open, settings changed in the options dialog take effect only
-                // after the form is restarted.
+                // that is not open (the first attempt failed, or the server dropped it) is made
+                // anew from the current settings; once open, settings changed in the options dialog
+                // take effect only after the form is restarted.
                 if (conFSM?.State != System.Data.ConnectionState.Open)
                 {
                     var connString = new MySqlConnectionStringBuilder
@@ -463,7 +463,10 @@ namespace FSManager2IndTAResult
                                     if (xn_level3.Attribute("Unit").Value.Contains("FNL"))
                                     {
                                         linqSegmentFSElements.Add(new XElement("Name", "FS"));
-                                        linqSegmentFSElements.Add(new XElement("TSS", xn_level3.Element("Result").Attribute("Result").Value));
+                                        if (xn_level3.Element("Result").Attribute("Result") != null)
+                                        {
+                                            linqSegmentFSElements.Add(new XElement("TSS", xn_level3.Element("Result").Attribute("Result").Value));
+                                        }
                                     }
                                     else
                                     {
