@@ -105,16 +105,8 @@ namespace FSManager2IndTAResult.Tests
 
                 // The server drops the window's connection: the next try fails, the one after it
                 // connects again.
-                using (var con = new MySqlConnection("Server=localhost;Port=3306;User ID=fsm;Password=fsm-losen;Pooling=false"))
-                {
-                    con.Open();
-                    var ids = new System.Collections.Generic.List<long>();
-                    using (var reader = new MySqlCommand("SELECT ID FROM information_schema.PROCESSLIST WHERE USER = 'fsm' AND ID <> CONNECTION_ID()", con).ExecuteReader())
-                        while (reader.Read())
-                            ids.Add(reader.GetInt64(0));
-                    foreach (var id in ids)
-                        new MySqlCommand("KILL " + id, con).ExecuteNonQuery();
-                }
+                var conFSM = (MySqlConnection)typeof(formFSManager2IndTAResult).GetField("conFSM", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                Sql("KILL @p0", conFSM.ServerThread);
                 Assert.Equal("Error", Ui.WithDialog(() => DropDown(form)));
                 Assert.Null(Ui.WithDialog(() => DropDown(form)));
                 Assert.Contains(Database, databases.Items.Cast<string>());
