@@ -86,9 +86,8 @@ namespace FSManager2IndTAResult
                     conFSM.Open();
                 }
 
-                MySqlDataReader reader;
                 using (var cmd = new MySqlCommand("show databases", conFSM))
-                using (reader = cmd.ExecuteReader())
+                using (var reader = cmd.ExecuteReader())
                 {
                     cbDatabase.Items.Clear();
                     while (reader.Read())
@@ -126,9 +125,8 @@ namespace FSManager2IndTAResult
                 // Every later query runs against the database chosen here, because it uses the
                 // shared connection.
                 conFSM.ChangeDatabase(cbDatabase.Text);
-                MySqlDataReader reader;
                 using (var cmd = new MySqlCommand("SELECT comp.Name FROM competition comp", conFSM))
-                using (reader = cmd.ExecuteReader())
+                using (var reader = cmd.ExecuteReader())
                 {
                     cbCompetition.Items.Clear();
                     tbTavlingsId.Text = string.Empty;
@@ -181,8 +179,7 @@ namespace FSManager2IndTAResult
                     btnXML.Enabled = true;
                     btnPDF.Enabled = true;
 
-                    MySqlDataReader reader;
-                    using (reader = cmd.ExecuteReader())
+                    using (var reader = cmd.ExecuteReader())
                     {
                         while (reader.Read())
                         {
@@ -392,8 +389,7 @@ namespace FSManager2IndTAResult
                                     using (var cmd2 = new MySqlCommand(Resources.SQL_GetSyncroClub, conFSM))
                                     {
                                         cmd2.Parameters.AddWithValue("@FederationID", IOfId);
-                                        MySqlDataReader reader;
-                                        using (reader = cmd2.ExecuteReader())
+                                        using (var reader = cmd2.ExecuteReader())
                                         {
                                             while (reader.Read())
                                             {
@@ -434,8 +430,7 @@ namespace FSManager2IndTAResult
                                     using (var cmd2 = new MySqlCommand(Resources.SQL_GetClub, conFSM))
                                     {
                                         cmd2.Parameters.AddWithValue("@FederationID", IOfId);
-                                        MySqlDataReader reader;
-                                        using (reader = cmd2.ExecuteReader())
+                                        using (var reader = cmd2.ExecuteReader())
                                         {
                                             while (reader.Read())
                                             {
