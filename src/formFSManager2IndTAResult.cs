@@ -82,7 +82,7 @@ namespace FSManager2IndTAResult
                         Password = Settings.Default.FSMPassword
                     };
                     conFSM = new MySqlConnection(connString.ToString());
-                    Logger.Debug("Ansluter till FS Manager server {conString}", connString.Server);
+                    Logger.Debug("Ansluter till FS Manager server {server}", connString.Server);
                     conFSM.Open();
                 }
 
@@ -190,8 +190,8 @@ namespace FSManager2IndTAResult
                             // and disables upload.
                             tbTavlingsId.Text = CompetitionInfo.Split('/')[1];
 
-                            var rowData = DV.Rows.Add();
-                            var r = DV.Rows[rowData];
+                            var rowIndex = DV.Rows.Add();
+                            var r = DV.Rows[rowIndex];
 
                             for (int j = 0; j < DV.ColumnCount; j++)
                             {
@@ -405,13 +405,13 @@ namespace FSManager2IndTAResult
                             }
                             else        // Singel
                             {
-                                var AthleteDescription = xnCompetitor.Element("Composition");
-                                if (AthleteDescription != null)
+                                var AthleteComposition = xnCompetitor.Element("Composition");
+                                if (AthleteComposition != null)
                                 {
-                                    skaterOrTeamName = AthleteDescription.Element("Athlete")
+                                    skaterOrTeamName = AthleteComposition.Element("Athlete")
                                                             .Element("Description")
                                                             .Attribute("GivenName").Value;
-                                    skaterOrTeamSurName = AthleteDescription.Element("Athlete")
+                                    skaterOrTeamSurName = AthleteComposition.Element("Athlete")
                                                             .Element("Description")
                                                             .Attribute("FamilyName").Value;
 
@@ -419,7 +419,7 @@ namespace FSManager2IndTAResult
                                     // exception names the skater and is shown by the outer catch.
                                     try
                                     {
-                                        IOfId = AthleteDescription.Element("Athlete")
+                                        IOfId = AthleteComposition.Element("Athlete")
                                                             .Element("Description")
                                                             .Attribute("IFId").Value;
                                     }
@@ -605,8 +605,8 @@ namespace FSManager2IndTAResult
         private void omToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Logger.Trace("omToolStripMenuItem_Click");
-            using (var optionForm = new aboutBox())
-                optionForm.ShowDialog();
+            using (var aboutForm = new aboutBox())
+                aboutForm.ShowDialog();
         }
 
         private void tbTavlingsId_TextChanged(object sender, EventArgs e)
@@ -706,15 +706,15 @@ namespace FSManager2IndTAResult
         /// <summary>
         /// Returns defaultValue when either the element or the attribute is missing.
         /// </summary>
-        private static string getXElementAttribute(XElement element, string Attribute, string defaultValue)
+        private static string getXElementAttribute(XElement element, string attributeName, string defaultValue)
         {
             var result = defaultValue;
             if (element != null)
             {
-                var Acttribute = element.Attribute(Attribute);
-                if (Acttribute != null)
+                var attribute = element.Attribute(attributeName);
+                if (attribute != null)
                 {
-                    result = Acttribute.Value;
+                    result = attribute.Value;
                 }
             }
             return result;
