@@ -319,7 +319,7 @@ namespace FSManager2IndTAResult
             {
                 Logger.Trace("LocatePDF {file}", new { basePath, colName, filename });
                 var files = Directory.GetFiles(basePath, filename);
-                if ((files.Count()) > 0)        // There are files located
+                if (files.Length > 0)        // There are files located
                 {
                     r.Cells[colName].Value = 1;
                     r.Cells[colName].Style.BackColor = Color.Green;
